@@ -575,6 +575,7 @@ namespace RB3SaveScoresViewer
                 {
                     DTAbytes = null;
                     DTAbytes = File.ReadAllBytes(Application.StartupPath + "\\allsongs.dta");
+                    Parser.ReadDTA(DTAbytes);
                 }
                 else
                 {
@@ -609,11 +610,8 @@ namespace RB3SaveScoresViewer
                             LoadCONFile(fileDlg.FileName, "songcache");
                             cacheBytes = File.ReadAllBytes(Path.GetDirectoryName(fileDlg.FileName) + "\\songcache");
                         }
-                        else
-                        {
-                            populateListView(ScoresList);
-                            MessageBox.Show("Song Cache successfully loaded.", "Song Cache Loaded", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        }
+                        populateListView(ScoresList);
+                        MessageBox.Show("Song Cache successfully loaded.", "Song Cache Loaded", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
                 else

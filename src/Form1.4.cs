@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
-using static RB3SaveScoresViewer.Form1.SONG_asset5;
-using static RB3SaveScoresViewer.Form1.CON;
 
 namespace RB3SaveScoresViewer
 {

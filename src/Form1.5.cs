@@ -60,7 +60,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProKeysStarsEasy = (byte)this.pk_m_stars.SelectedIndex;
+			this.ScoresList[index].ProKeysStarsMedium = (byte)this.pk_m_stars.SelectedIndex;
 		}
 
 		private void pk_h_stars_Leave(object sender, EventArgs e)
@@ -71,7 +71,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProKeysStarsEasy = (byte)this.pk_h_stars.SelectedIndex;
+			this.ScoresList[index].ProKeysStarsHard = (byte)this.pk_h_stars.SelectedIndex;
 		}
 
 		private void pk_x_stars_Leave(object sender, EventArgs e)
@@ -82,7 +82,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProKeysStarsEasy = (byte)this.pk_x_stars.SelectedIndex;
+			this.ScoresList[index].ProKeysStarsExpert = (byte)this.pk_x_stars.SelectedIndex;
 		}
 
 		private void pk_e_percent_Leave(object sender, EventArgs e)
@@ -104,7 +104,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProBassPercentMedium = (byte)this.pk_m_percent.Value;
+			this.ScoresList[index].ProKeysPercentMedium = (byte)this.pk_m_percent.Value;
 		}
 
 		private void pk_h_percent_Leave(object sender, EventArgs e)
@@ -115,7 +115,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProBassPercentHard = (byte)this.pk_h_percent.Value;
+			this.ScoresList[index].ProKeysPercentHard = (byte)this.pk_h_percent.Value;
 		}
 
 		private void pk_x_percent_Leave(object sender, EventArgs e)
@@ -126,7 +126,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProBassPercentExpert = (byte)this.pk_x_percent.Value;
+			this.ScoresList[index].ProKeysPercentExpert = (byte)this.pk_x_percent.Value;
 		}
 
 		private void pk_top_difficulty_Leave(object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProDrumsTopScoreDifficulty = (byte)this.pk_top_difficulty.SelectedIndex;
+			this.ScoresList[index].ProKeysTopScoreDifficulty = (byte)this.pk_top_difficulty.SelectedIndex;
 		}
 
 		private void band_e_stars_Leave(object sender, EventArgs e)
@@ -263,7 +263,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProGuitarTrainerClearBitsEasy = this.GetTrainerBitsAsBytes(this.pg_e_train_bits);
+			this.ScoresList[index].ProGuitarTrainerClearBitsEasy = GetTrainerBitsAsBytes(this.pg_e_train_bits);
 		}
 
 		private void pg_m_train_bits_Leave(object sender, EventArgs e)
@@ -274,7 +274,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProGuitarTrainerClearBitsMedium = this.GetTrainerBitsAsBytes(this.pg_m_train_bits);
+			this.ScoresList[index].ProGuitarTrainerClearBitsMedium = GetTrainerBitsAsBytes(this.pg_m_train_bits);
 		}
 
 		private void pg_h_train_bits_Leave(object sender, EventArgs e)
@@ -285,7 +285,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProGuitarTrainerClearBitsHard = this.GetTrainerBitsAsBytes(this.pg_h_train_bits);
+			this.ScoresList[index].ProGuitarTrainerClearBitsHard = GetTrainerBitsAsBytes(this.pg_h_train_bits);
 		}
 
 		private void pg_x_train_bits_Leave(object sender, EventArgs e)
@@ -296,7 +296,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProGuitarTrainerClearBitsExpert = this.GetTrainerBitsAsBytes(this.pg_x_train_bits);
+			this.ScoresList[index].ProGuitarTrainerClearBitsExpert = GetTrainerBitsAsBytes(this.pg_x_train_bits);
 		}
 
 		private void pb_e_train_bits_Leave(object sender, EventArgs e)
@@ -307,7 +307,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProBassTrainerClearBitsEasy = this.GetTrainerBitsAsBytes(this.pb_e_train_bits);
+			this.ScoresList[index].ProBassTrainerClearBitsEasy = GetTrainerBitsAsBytes(this.pb_e_train_bits);
 		}
 
 		private void pb_m_train_bits_Leave(object sender, EventArgs e)
@@ -318,7 +318,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProBassTrainerClearBitsMedium = this.GetTrainerBitsAsBytes(this.pb_m_train_bits);
+			this.ScoresList[index].ProBassTrainerClearBitsMedium = GetTrainerBitsAsBytes(this.pb_m_train_bits);
 		}
 
 		private void pb_h_train_bits_Leave(object sender, EventArgs e)
@@ -329,7 +329,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProBassTrainerClearBitsHard = this.GetTrainerBitsAsBytes(this.pb_h_train_bits);
+			this.ScoresList[index].ProBassTrainerClearBitsHard = GetTrainerBitsAsBytes(this.pb_h_train_bits);
 		}
 
 		private void pb_x_train_bits_Leave(object sender, EventArgs e)
@@ -340,7 +340,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProBassTrainerClearBitsExpert = this.GetTrainerBitsAsBytes(this.pb_x_train_bits);
+			this.ScoresList[index].ProBassTrainerClearBitsExpert = GetTrainerBitsAsBytes(this.pb_x_train_bits);
 		}
 
 		private void pk_e_train_bits_Leave(object sender, EventArgs e)
@@ -351,7 +351,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProKeysTrainerClearBitsEasy = this.GetTrainerBitsAsBytes(this.pk_e_train_bits);
+			this.ScoresList[index].ProKeysTrainerClearBitsEasy = GetTrainerBitsAsBytes(this.pk_e_train_bits);
 		}
 
 		private void pk_m_train_bits_Leave(object sender, EventArgs e)
@@ -362,7 +362,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProKeysTrainerClearBitsMedium = this.GetTrainerBitsAsBytes(this.pk_m_train_bits);
+			this.ScoresList[index].ProKeysTrainerClearBitsMedium = GetTrainerBitsAsBytes(this.pk_m_train_bits);
 		}
 
 		private void pk_h_train_bits_Leave(object sender, EventArgs e)
@@ -373,7 +373,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProKeysTrainerClearBitsHard = this.GetTrainerBitsAsBytes(this.pk_h_train_bits);
+			this.ScoresList[index].ProKeysTrainerClearBitsHard = GetTrainerBitsAsBytes(this.pk_h_train_bits);
 		}
 
 		private void pk_x_train_bits_Leave(object sender, EventArgs e)
@@ -384,7 +384,7 @@ namespace RB3SaveScoresViewer
 				return;
 			}
 			int index = this.listView_entries.SelectedIndices[0];
-			this.ScoresList[index].ProKeysTrainerClearBitsEasy = this.GetTrainerBitsAsBytes(this.pk_e_train_bits);
+			this.ScoresList[index].ProKeysTrainerClearBitsExpert = GetTrainerBitsAsBytes(this.pk_x_train_bits);
 		}
 
         //Deleting
@@ -743,15 +743,15 @@ namespace RB3SaveScoresViewer
 			this.originalScoresBytesList = new List<byte[]>();
 			if (gameConsole.isWii)
 			{
-				this.originalScoresBytesList = this.GetScoresListBytes(this.saveFileBytes, this.curProfile);
+				this.originalScoresBytesList = GetScoresListBytes(this.saveFileBytes, this.curProfile);
 			}
 			else
 			{
-				this.originalScoresBytesList = this.GetScoresListBytes(this.saveFileBytes);
+				this.originalScoresBytesList = GetScoresListBytes(this.saveFileBytes);
 			}
 			// ScoresList is parsed from the raw list, so both share indices as long as rows are
 			// added or deleted in step.
-			this.ScoresList = this.GetScoresList(this.originalScoresBytesList);
+			this.ScoresList = GetScoresList(this.originalScoresBytesList);
 			this.populateListView(this.ScoresList);
 			this.SetProfileNames(this.saveFileBytes);
 			// A fresh load starts unchanged, and later imports and edits set the flag again.

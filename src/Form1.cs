@@ -27,6 +27,15 @@ namespace RB3SaveScoresViewer
         DTAParser Parser = new DTAParser();
         byte[] DTAbytes = null;
         bool isLoaded = false;
+        static uint lastEncryptionKey = 0;
+        static byte[] XboxPS3UnknownBytes = new byte[0x84];
+
+        public static class gameConsole
+        {
+            public static bool isWii;
+            public static bool isXbox;
+            public static bool isPS3;
+        }
 
         public Form1()
         {
@@ -117,7 +126,7 @@ namespace RB3SaveScoresViewer
             public bool isWii;
 
             public short UnknownSignBit;
-            public int LighterRating; // 0,1,2,3,4,5
+            public byte LighterRating; // 0,1,2,3,4,5
 
             public int PlayCount; // HOW MANY TIMES THE PLAYER HAS COMPLETED THE SONG CHART
 
@@ -140,135 +149,135 @@ namespace RB3SaveScoresViewer
 
             // DRUMS
             public int DrumsTopScore;
-            public int DrumsTopScoreDifficulty;
-            public int DrumsStarsEasy; // 0,1,2,3,4,5
-            public int DrumsPercentEasy; // 42 - 100
-            public int DrumsStarsMedium; // 0,1,2,3,4,5
-            public int DrumsPercentMedium; // 42 - 100
-            public int DrumsStarsHard; // 0,1,2,3,4,5
-            public int DrumsPercentHard; // 42 - 100
-            public int DrumsStarsExpert; // 0,1,2,3,4,5
-            public int DrumsPercentExpert; // 42 - 100
+            public byte DrumsTopScoreDifficulty;
+            public byte DrumsStarsEasy; // 0,1,2,3,4,5
+            public byte DrumsPercentEasy; // 42 - 100
+            public byte DrumsStarsMedium; // 0,1,2,3,4,5
+            public byte DrumsPercentMedium; // 42 - 100
+            public byte DrumsStarsHard; // 0,1,2,3,4,5
+            public byte DrumsPercentHard; // 42 - 100
+            public byte DrumsStarsExpert; // 0,1,2,3,4,5
+            public byte DrumsPercentExpert; // 42 - 100
 
             // BASS
             public int BassTopScore;
-            public int BassTopScoreDifficulty;
-            public int BassStarsEasy; // 0,1,2,3,4,5
-            public int BassPercentEasy; // 42 - 100
-            public int BassStarsMedium; // 0,1,2,3,4,5
-            public int BassPercentMedium; // 42 - 100
-            public int BassStarsHard; // 0,1,2,3,4,5
-            public int BassPercentHard; // 42 - 100
-            public int BassStarsExpert; // 0,1,2,3,4,5
-            public int BassPercentExpert; // 42 - 100
+            public byte BassTopScoreDifficulty;
+            public byte BassStarsEasy; // 0,1,2,3,4,5
+            public byte BassPercentEasy; // 42 - 100
+            public byte BassStarsMedium; // 0,1,2,3,4,5
+            public byte BassPercentMedium; // 42 - 100
+            public byte BassStarsHard; // 0,1,2,3,4,5
+            public byte BassPercentHard; // 42 - 100
+            public byte BassStarsExpert; // 0,1,2,3,4,5
+            public byte BassPercentExpert; // 42 - 100
 
             // GUITAR
             public int GuitarTopScore;
-            public int GuitarTopScoreDifficulty;
-            public int GuitarStarsEasy; // 0,1,2,3,4,5
-            public int GuitarPercentEasy; // 42 - 100
-            public int GuitarStarsMedium; // 0,1,2,3,4,5
-            public int GuitarPercentMedium; // 42 - 100
-            public int GuitarStarsHard; // 0,1,2,3,4,5
-            public int GuitarPercentHard; // 42 - 100
-            public int GuitarStarsExpert; // 0,1,2,3,4,5
-            public int GuitarPercentExpert; // 42 - 100
+            public byte GuitarTopScoreDifficulty;
+            public byte GuitarStarsEasy; // 0,1,2,3,4,5
+            public byte GuitarPercentEasy; // 42 - 100
+            public byte GuitarStarsMedium; // 0,1,2,3,4,5
+            public byte GuitarPercentMedium; // 42 - 100
+            public byte GuitarStarsHard; // 0,1,2,3,4,5
+            public byte GuitarPercentHard; // 42 - 100
+            public byte GuitarStarsExpert; // 0,1,2,3,4,5
+            public byte GuitarPercentExpert; // 42 - 100
 
             // VOCALS
             public int VocalsTopScore;
-            public int VocalsTopScoreDifficulty;
-            public int VocalsStarsEasy; // 0,1,2,3,4,5
-            public int VocalsPercentEasy; // 42 - 100
-            public int VocalsStarsMedium; // 0,1,2,3,4,5
-            public int VocalsPercentMedium; // 42 - 100
-            public int VocalsStarsHard; // 0,1,2,3,4,5
-            public int VocalsPercentHard; // 42 - 100
-            public int VocalsStarsExpert; // 0,1,2,3,4,5
-            public int VocalsPercentExpert; // 42 - 100
+            public byte VocalsTopScoreDifficulty;
+            public byte VocalsStarsEasy; // 0,1,2,3,4,5
+            public byte VocalsPercentEasy; // 42 - 100
+            public byte VocalsStarsMedium; // 0,1,2,3,4,5
+            public byte VocalsPercentMedium; // 42 - 100
+            public byte VocalsStarsHard; // 0,1,2,3,4,5
+            public byte VocalsPercentHard; // 42 - 100
+            public byte VocalsStarsExpert; // 0,1,2,3,4,5
+            public byte VocalsPercentExpert; // 42 - 100
 
             // HARMONY
             public int HarmoniesTopScore;
-            public int HarmoniesTopScoreDifficulty;
-            public int HarmoniesStarsEasy; // 0,1,2,3,4,5
-            public int HarmoniesPercentEasy; // 42 - 100
-            public int HarmoniesStarsMedium; // 0,1,2,3,4,5
-            public int HarmoniesPercentMedium; // 42 - 100
-            public int HarmoniesStarsHard; // 0,1,2,3,4,5
-            public int HarmoniesPercentHard; // 42 - 100
-            public int HarmoniesStarsExpert; // 0,1,2,3,4,5
-            public int HarmoniesPercentExpert; // 42 - 100
+            public byte HarmoniesTopScoreDifficulty;
+            public byte HarmoniesStarsEasy; // 0,1,2,3,4,5
+            public byte HarmoniesPercentEasy; // 42 - 100
+            public byte HarmoniesStarsMedium; // 0,1,2,3,4,5
+            public byte HarmoniesPercentMedium; // 42 - 100
+            public byte HarmoniesStarsHard; // 0,1,2,3,4,5
+            public byte HarmoniesPercentHard; // 42 - 100
+            public byte HarmoniesStarsExpert; // 0,1,2,3,4,5
+            public byte HarmoniesPercentExpert; // 42 - 100
 
             // KEYS
             public int KeysTopScore;
-            public int KeysTopScoreDifficulty;
-            public int KeysStarsEasy; // 0,1,2,3,4,5
-            public int KeysPercentEasy; // 42 - 100
-            public int KeysStarsMedium; // 0,1,2,3,4,5
-            public int KeysPercentMedium; // 42 - 100
-            public int KeysStarsHard; // 0,1,2,3,4,5
-            public int KeysPercentHard; // 42 - 100
-            public int KeysStarsExpert; // 0,1,2,3,4,5
-            public int KeysPercentExpert; // 42 - 100
+            public byte KeysTopScoreDifficulty;
+            public byte KeysStarsEasy; // 0,1,2,3,4,5
+            public byte KeysPercentEasy; // 42 - 100
+            public byte KeysStarsMedium; // 0,1,2,3,4,5
+            public byte KeysPercentMedium; // 42 - 100
+            public byte KeysStarsHard; // 0,1,2,3,4,5
+            public byte KeysPercentHard; // 42 - 100
+            public byte KeysStarsExpert; // 0,1,2,3,4,5
+            public byte KeysPercentExpert; // 42 - 100
 
             // PRO DRUMS
             public int ProDrumsTopScore;
-            public int ProDrumsTopScoreDifficulty;
-            public int ProDrumsStarsEasy; // 0,1,2,3,4,5
-            public int ProDrumsPercentEasy; // 42 - 100
-            public int ProDrumsStarsMedium; // 0,1,2,3,4,5
-            public int ProDrumsPercentMedium; // 42 - 100
-            public int ProDrumsStarsHard; // 0,1,2,3,4,5
-            public int ProDrumsPercentHard; // 42 - 100
-            public int ProDrumsStarsExpert; // 0,1,2,3,4,5
-            public int ProDrumsPercentExpert; // 42 - 100
+            public byte ProDrumsTopScoreDifficulty;
+            public byte ProDrumsStarsEasy; // 0,1,2,3,4,5
+            public byte ProDrumsPercentEasy; // 42 - 100
+            public byte ProDrumsStarsMedium; // 0,1,2,3,4,5
+            public byte ProDrumsPercentMedium; // 42 - 100
+            public byte ProDrumsStarsHard; // 0,1,2,3,4,5
+            public byte ProDrumsPercentHard; // 42 - 100
+            public byte ProDrumsStarsExpert; // 0,1,2,3,4,5
+            public byte ProDrumsPercentExpert; // 42 - 100
 
             // PRO GUITAR
             public int ProGuitarTopScore;
-            public int ProGuitarTopScoreDifficulty;
-            public int ProGuitarStarsEasy; // 0,1,2,3,4,5
-            public int ProGuitarPercentEasy; // 42 - 100
-            public int ProGuitarStarsMedium; // 0,1,2,3,4,5
-            public int ProGuitarPercentMedium; // 42 - 100
-            public int ProGuitarStarsHard; // 0,1,2,3,4,5
-            public int ProGuitarPercentHard; // 42 - 100
-            public int ProGuitarStarsExpert; // 0,1,2,3,4,5
-            public int ProGuitarPercentExpert; // 42 - 100
+            public byte ProGuitarTopScoreDifficulty;
+            public byte ProGuitarStarsEasy; // 0,1,2,3,4,5
+            public byte ProGuitarPercentEasy; // 42 - 100
+            public byte ProGuitarStarsMedium; // 0,1,2,3,4,5
+            public byte ProGuitarPercentMedium; // 42 - 100
+            public byte ProGuitarStarsHard; // 0,1,2,3,4,5
+            public byte ProGuitarPercentHard; // 42 - 100
+            public byte ProGuitarStarsExpert; // 0,1,2,3,4,5
+            public byte ProGuitarPercentExpert; // 42 - 100
 
             // PRO BASS
             public int ProBassTopScore;
-            public int ProBassTopScoreDifficulty;
-            public int ProBassStarsEasy; // 0,1,2,3,4,5
-            public int ProBassPercentEasy; // 42 - 100
-            public int ProBassStarsMedium; // 0,1,2,3,4,5
-            public int ProBassPercentMedium; // 42 - 100
-            public int ProBassStarsHard; // 0,1,2,3,4,5
-            public int ProBassPercentHard; // 42 - 100
-            public int ProBassStarsExpert; // 0,1,2,3,4,5
-            public int ProBassPercentExpert; // 42 - 100
+            public byte ProBassTopScoreDifficulty;
+            public byte ProBassStarsEasy; // 0,1,2,3,4,5
+            public byte ProBassPercentEasy; // 42 - 100
+            public byte ProBassStarsMedium; // 0,1,2,3,4,5
+            public byte ProBassPercentMedium; // 42 - 100
+            public byte ProBassStarsHard; // 0,1,2,3,4,5
+            public byte ProBassPercentHard; // 42 - 100
+            public byte ProBassStarsExpert; // 0,1,2,3,4,5
+            public byte ProBassPercentExpert; // 42 - 100
 
             // PRO KEYS
             public int ProKeysTopScore;
-            public int ProKeysTopScoreDifficulty;
-            public int ProKeysStarsEasy; // 0,1,2,3,4,5
-            public int ProKeysPercentEasy; // 42 - 100
-            public int ProKeysStarsMedium; // 0,1,2,3,4,5
-            public int ProKeysPercentMedium; // 42 - 100
-            public int ProKeysStarsHard; // 0,1,2,3,4,5
-            public int ProKeysPercentHard; // 42 - 100
-            public int ProKeysStarsExpert; // 0,1,2,3,4,5
-            public int ProKeysPercentExpert; // 42 - 100
+            public byte ProKeysTopScoreDifficulty;
+            public byte ProKeysStarsEasy; // 0,1,2,3,4,5
+            public byte ProKeysPercentEasy; // 42 - 100
+            public byte ProKeysStarsMedium; // 0,1,2,3,4,5
+            public byte ProKeysPercentMedium; // 42 - 100
+            public byte ProKeysStarsHard; // 0,1,2,3,4,5
+            public byte ProKeysPercentHard; // 42 - 100
+            public byte ProKeysStarsExpert; // 0,1,2,3,4,5
+            public byte ProKeysPercentExpert; // 42 - 100
 
             // BAND
             public int BandTopScore;
-            public int BandTopScoreDifficulty;
-            public int BandStarsEasy; // 0,1,2,3,4,5
-            public int BandPercentEasy; // 42 - 100
-            public int BandStarsMedium; // 0,1,2,3,4,5
-            public int BandPercentMedium; // 42 - 100
-            public int BandStarsHard; // 0,1,2,3,4,5
-            public int BandPercentHard; // 42 - 100
-            public int BandStarsExpert; // 0,1,2,3,4,5
-            public int BandPercentExpert; // 42 - 100
+            public byte BandTopScoreDifficulty;
+            public byte BandStarsEasy; // 0,1,2,3,4,5
+            public byte BandPercentEasy; // 42 - 100
+            public byte BandStarsMedium; // 0,1,2,3,4,5
+            public byte BandPercentMedium; // 42 - 100
+            public byte BandStarsHard; // 0,1,2,3,4,5
+            public byte BandPercentHard; // 42 - 100
+            public byte BandStarsExpert; // 0,1,2,3,4,5
+            public byte BandPercentExpert; // 42 - 100
         }
 
         public static List<Score> GetScoresList(List<byte[]> inputList)
