@@ -49,7 +49,9 @@ static class Ui
                     return;
                 seen.Add(dialog);
                 Captions.Add(dialog.Text);
-                (this.answers.Count > 0 ? this.answers.Dequeue() : Press(null))(dialog);
+                Action<Form> answer = this.answers.Count > 0 ? this.answers.Dequeue() : Press(null);
+                // Posted, so that a dialog the answer opens is answered in turn.
+                dialog.BeginInvoke(answer, dialog);
             };
             timer.Start();
         }
@@ -102,6 +104,20 @@ static class Ui
         return form;
     }
 
+    /// <summary>Writes the save into a new folder, starts the program and opens the save in it.</summary>
+    public static void WithSave(string fileName, byte[] save, Action<Form1, string> body)
+    {
+        string dir = TempDir();
+        File.WriteAllBytes(Path.Combine(dir, fileName), save);
+        Sta(() =>
+        {
+            Form1 form = Start();
+            Open(form, Path.Combine(dir, fileName));
+            body(form, dir);
+            form.Dispose();
+        });
+    }
+
     public static T Get<T>(Form1 form, string field)
     {
         return (T)typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -126,16 +142,50 @@ static class Ui
         typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
     }
 
-    public static void Click(Form1 form, string item, params Action<Form>[] answers)
+    /// <summary>Does what the user does, answering the dialogs it opens; returns their captions.</summary>
+    public static List<string> Answering(Action act, params Action<Form>[] answers)
     {
         using (Dialogs dialogs = new Dialogs(answers))
-            Get<ToolStripItem>(form, item).PerformClick();
+        {
+            act();
+            return dialogs.Captions;
+        }
+    }
+
+    public static List<string> Click(Form1 form, string item, params Action<Form>[] answers)
+    {
+        return Answering(() => Get<ToolStripItem>(form, item).PerformClick(), answers);
+    }
+
+    /// <summary>Opens the File menu, which enables Save As after changes, and clicks Save As.</summary>
+    public static List<string> SaveAs(Form1 form, params Action<Form>[] answers)
+    {
+        Click(form, "fileToolStripMenuItem");
+        return Click(form, "saveAsToolStripMenuItem", answers);
     }
 
     /// <summary>Opens a save through File > Open, typing its name into the dialog.</summary>
-    public static void Open(Form1 form, string path, params Action<Form>[] more)
+    public static List<string> Open(Form1 form, string path, params Action<Form>[] more)
     {
-        Click(form, "openToolStripMenuItem", new[] { Type(path) }.Concat(more).ToArray());
+        return Click(form, "openToolStripMenuItem", new[] { Type(path) }.Concat(more).ToArray());
+    }
+
+    /// <summary>Selects these rows alone, as clicking (and Ctrl-clicking) them does.</summary>
+    public static void Select(Form1 form, params int[] rows)
+    {
+        ListView list = Get<ListView>(form, "listView_entries");
+        list.SelectedItems.Clear();
+        foreach (int row in rows)
+            list.Items[row].Selected = true;
+    }
+
+    /// <summary>Moves into a control, changes it and moves out again, as a user edits a field.</summary>
+    public static void Edit<T>(Form1 form, string name, Action<T> change) where T : Control
+    {
+        T control = Get<T>(form, name);
+        form.ActiveControl = control;
+        change(control);
+        form.ActiveControl = Get<ListView>(form, "listView_entries");
     }
 
     public static string[] Rows(Form1 form)
@@ -198,5 +248,48 @@ static class Ui
     {
         return Encoding.ASCII.GetBytes("CON ").Concat(BitConverter.GetBytes(name.Length))
             .Concat(Encoding.ASCII.GetBytes(name)).Concat(BitConverter.GetBytes(data.Length)).Concat(data).ToArray();
+    }
+}
+
+/// <summary>
+/// Runs a scenario in a new process started from a chosen folder, which the program then sees as
+/// its own folder (Application.StartupPath): the folder holds copies of this exe and the program.
+/// </summary>
+static class BesideProgram
+{
+    public static string Run(string folder, string scenario, params string[] args)
+    {
+        string here = AppDomain.CurrentDomain.BaseDirectory;
+        foreach (string file in Directory.GetFiles(here, "*.exe").Concat(Directory.GetFiles(here, "xunit*.dll")))
+            if (Path.GetDirectoryName(Path.GetFullPath(file)) != Path.GetFullPath(folder))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
+        ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, "ScoresEditor.Tests.exe") + "\" " + scenario + " " + string.Join(" ", args.Select(a => "\"" + a + "\"")))
+        {
+            UseShellExecute = false,
+            RedirectStandardOutput = true,
+        };
+        start.EnvironmentVariables["MONO_IOMAP"] = "all";
+        using (Process process = Process.Start(start))
+        {
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            Assert.True(process.ExitCode == 0, output);
+            return output.Trim();
+        }
+    }
+
+    [STAThread]
+    static int Main(string[] args)
+    {
+        try
+        {
+            Console.Write(typeof(JobTests).GetMethod(args[0]).Invoke(null, args.Skip(1).ToArray()));
+            return 0;
+        }
+        catch (Exception e)
+        {
+            Console.Write(e);
+            return 1;
+        }
     }
 }
