@@ -238,6 +238,8 @@ static class Ui
         BitConverter.GetBytes(blocks.Length).CopyTo(section, 0);
         for (int i = 0; i < blocks.Length; i++)
             blocks[i].CopyTo(section, 4 + i * 474);
+        for (int i = 1422004; i < section.Length; i++)
+            section[i] = 0x5A;
         Form1.DTB_encrypt(section, 0x1234567).CopyTo(save, ps3 ? 0x2C7197 : 0x2C7123);
         Encoding.ASCII.GetBytes(band).CopyTo(save, ps3 ? 0x43A7E7 : 0x43A773);
         return save;
