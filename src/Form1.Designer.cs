@@ -451,7 +451,7 @@ namespace RB3SaveScoresViewer
 			// columnHeader_SongName
 			// 
 			this.columnHeader_SongName.Text = "Song Name";
-			this.columnHeader_SongName.Width = 140;
+			this.columnHeader_SongName.Width = 160;
 			// 
 			// label_SongID
 			// 
@@ -479,6 +479,7 @@ namespace RB3SaveScoresViewer
 			// 
 			// numericUpDown_PlayCount
 			// 
+			this.numericUpDown_PlayCount.Enabled = false;
 			this.numericUpDown_PlayCount.Maximum = new decimal(new int[] {
 			2147483647,
 			0,
@@ -488,7 +489,6 @@ namespace RB3SaveScoresViewer
 			this.numericUpDown_PlayCount.Name = "numericUpDown_PlayCount";
 			this.numericUpDown_PlayCount.Size = new System.Drawing.Size(90, 20);
 			this.numericUpDown_PlayCount.TabIndex = 6;
-			this.numericUpDown_PlayCount.Enabled = false;
 			this.numericUpDown_PlayCount.Leave += new System.EventHandler(this.numericUpDown_PlayCount_Leave);
 			this.numericUpDown_PlayCount.ValueChanged += new System.EventHandler(this.numericUpDown_PlayCount_ValueChanged);
 			// 

@@ -68,6 +68,7 @@ public class JobTests
             Assert.Equal("PS3", Text(form, "toolStripStatusLabel_console"));
             form.Dispose();
         });
+        Directory.Delete(dir, true);
     }
 
     [Fact]
@@ -202,8 +203,10 @@ public class JobTests
         {
             string folder = Path.Combine(dir, "raw");
             Directory.CreateDirectory(folder);
+            string before = Environment.CurrentDirectory;
             Environment.CurrentDirectory = folder;
             Ui.Click(form, "exportAllRawScoreDataToolStripMenuItem", Ui.Press("OK"), Ui.Press("OK"));
+            Environment.CurrentDirectory = before;
             Assert.Equal(new[] { "3001.rb3score_ps3", "3002.rb3score_ps3" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
             Assert.Equal(Blocks(form)[1], File.ReadAllBytes(Path.Combine(folder, "3002.rb3score_ps3")));
         });

@@ -116,24 +116,12 @@ static class Ui
             body(form, dir);
             form.Dispose();
         });
+        Directory.Delete(dir, true);
     }
 
     public static T Get<T>(Form1 form, string field)
     {
         return (T)typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-    }
-
-    /// <summary>Calls one of Form1's own methods, such as a handler the designer does not wire.</summary>
-    public static object Call(Form1 form, string method, params object[] args)
-    {
-        try
-        {
-            return typeof(Form1).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
     }
 
     /// <summary>Raises a control's event as Windows Forms does when the user acts.</summary>
