@@ -11,8 +11,6 @@ using Xunit;
 /// <summary>One test for each job in the program's job list, driven through Form1.</summary>
 public class JobTests
 {
-    static List<Form1.Score> Scores(Form1 form) => Ui.Get<List<Form1.Score>>(form, "ScoresList");
-    static List<byte[]> Blocks(Form1 form) => Ui.Get<List<byte[]>>(form, "originalScoresBytesList");
     static string Text(Form1 form, string item) => Ui.Get<ToolStripItem>(form, item).Text;
 
     [Fact]
@@ -137,8 +135,8 @@ public class JobTests
             Ui.Select(form, 1);
             Ui.Edit<NumericUpDown>(form, "numericUpDown_PlayCount", c => c.Value = 42);
             Ui.Edit<ComboBox>(form, "d_e_stars", c => c.SelectedIndex = 6);
-            Assert.Equal(new[] { 0, 42 }, Scores(form).Select(s => s.PlayCount));
-            Assert.Equal(new[] { 0, 6 }, Scores(form).Select(s => (int)s.DrumsStarsEasy));
+            Assert.Equal(new[] { 0, 42 }, Ui.Scores(form).Select(s => s.PlayCount));
+            Assert.Equal(new[] { 0, 6 }, Ui.Scores(form).Select(s => (int)s.DrumsStarsEasy));
             Ui.Click(form, "fileToolStripMenuItem");
             Assert.True(Ui.Get<ToolStripItem>(form, "saveAsToolStripMenuItem").Enabled);
         });
@@ -159,7 +157,7 @@ public class JobTests
             Assert.Equal(Ui.Block(2, true, s => s.VocalsTopScore = 98765), written.Skip(0x540000 + 470).Take(470));
             Assert.Equal(save.Skip(0x6C0000), written.Skip(0x6C0000));
             Ui.Open(form, saved);
-            Assert.Equal(98765, Scores(form)[1].VocalsTopScore);
+            Assert.Equal(98765, Ui.Scores(form)[1].VocalsTopScore);
         });
     }
 
@@ -208,7 +206,7 @@ public class JobTests
             Ui.Click(form, "exportAllRawScoreDataToolStripMenuItem", Ui.Press("OK"), Ui.Press("OK"));
             Environment.CurrentDirectory = before;
             Assert.Equal(new[] { "3001.rb3score_ps3", "3002.rb3score_ps3" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
-            Assert.Equal(Blocks(form)[1], File.ReadAllBytes(Path.Combine(folder, "3002.rb3score_ps3")));
+            Assert.Equal(Ui.Blocks(form)[1], File.ReadAllBytes(Path.Combine(folder, "3002.rb3score_ps3")));
         });
     }
 
@@ -240,8 +238,8 @@ public class JobTests
             File.WriteAllBytes(file, wiiBlock);
             Assert.Equal("Import Complete", Ui.Click(form, "importScoresToolStripMenuItem", Ui.Type(file), Ui.Press("OK"))[1]);
             Assert.Equal(new[] { "2001|", "1005|" }, Ui.Rows(form));
-            Assert.Equal(474, Blocks(form)[1].Length);
-            Assert.Equal(4321, Scores(form)[1].HarmoniesTopScore);
+            Assert.Equal(474, Ui.Blocks(form)[1].Length);
+            Assert.Equal(4321, Ui.Scores(form)[1].HarmoniesTopScore);
         });
     }
 

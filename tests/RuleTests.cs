@@ -139,7 +139,7 @@ public class RuleTests
                 s.ProKeysTrainerClearBitsEasy = new byte[] { 1, 0, 0, 0 }; s.ProKeysTrainerClearBitsMedium = new byte[] { 2, 0, 0, 0 };
                 s.ProKeysTrainerClearBitsHard = new byte[] { 4, 0, 0, 0 }; s.ProKeysTrainerClearBitsExpert = new byte[] { 8, 0, 0, 0 };
             });
-            Assert.Equal(expected, Ui.Get<List<byte[]>>(form, "originalScoresBytesList")[0]);
+            Assert.Equal(expected, Ui.Blocks(form)[0]);
         });
     }
 
@@ -152,8 +152,8 @@ public class RuleTests
             string file = Path.Combine(dir, "song.rb3score_xbox");
             File.WriteAllBytes(file, xboxBlock);
             Ui.Click(form, "importScoresToolStripMenuItem", Ui.Type(file), Ui.Press("OK"));
-            Assert.Equal(xboxBlock.Skip(4), Ui.Get<List<byte[]>>(form, "originalScoresBytesList")[1]);
-            Assert.True(Ui.Get<List<Form1.Score>>(form, "ScoresList")[1].isWii);
+            Assert.Equal(xboxBlock.Skip(4), Ui.Blocks(form)[1]);
+            Assert.True(Ui.Scores(form)[1].isWii);
         });
     }
 

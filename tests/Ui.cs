@@ -124,6 +124,10 @@ static class Ui
         return (T)typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
     }
 
+    public static List<Form1.Score> Scores(Form1 form) => Get<List<Form1.Score>>(form, "ScoresList");
+
+    public static List<byte[]> Blocks(Form1 form) => Get<List<byte[]>>(form, "originalScoresBytesList");
+
     /// <summary>Raises a control's event as Windows Forms does when the user acts.</summary>
     public static void Raise(Control control, string onEvent, EventArgs args)
     {
