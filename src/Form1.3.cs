@@ -422,6 +422,8 @@ namespace RB3SaveScoresViewer
                 // The list is padded with zero-filled blocks up to the console's fixed slot count.
                 // This makes the written section always the same size no matter how many songs
                 // were deleted: on the Wii, 999 × 470 = 469,530 bytes.
+                // The padding is removed again once the bytes are built, so rows and blocks keep
+                // sharing indices.
                 int missingBlocks = maxSongsAllowed - originalScoresBytesList.Count;
                 for (int i = 0; i < missingBlocks; i++)
                 {
@@ -430,6 +432,7 @@ namespace RB3SaveScoresViewer
                 }
 
                 byte[] writebackBytes = originalScoresBytesList.SelectMany(a => a).ToArray();
+                originalScoresBytesList.RemoveRange(ScoresList.Count, originalScoresBytesList.Count - ScoresList.Count);
                 if (!gameConsole.isWii)
                 {
                     // The non-Wii scores section is a fixed 1,422,140 bytes: a 4-byte song count,
@@ -441,9 +444,7 @@ namespace RB3SaveScoresViewer
                     // values in that case, so the blocks shift right by 4 intact instead of
                     // smearing the first 4 bytes along the array.
                     Array.Copy(writebackBytes, 0, writebackBytes, 4, 1422136); //moves bytes to the right by 4 for the new song count to be inserted at the start
-                    // The count is taken from ScoresList rather than originalScoresBytesList,
-                    // because the latter has just been padded to 2999 entries. Deleted songs
-                    // therefore lower this number.
+                    // The count is taken from ScoresList, so deleted songs lower this number.
                     Array.Copy(BitConverter.GetBytes(ScoresList.Count), 0, writebackBytes, 0, 4); //inserts song count to beginning 4 bytes
                     // These bytes overwrite the tail after the shift, so this must come after the
                     // shift or the blocks would move them out of place.

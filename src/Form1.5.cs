@@ -575,6 +575,7 @@ namespace RB3SaveScoresViewer
 			string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
 			if (files[0].EndsWith(".dat"))
 			{
+				this.conFilePath = "";
 				this.LoadSaveFileData(files[0]);
 				return;
 			}

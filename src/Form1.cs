@@ -91,6 +91,7 @@ namespace RB3SaveScoresViewer
             // This is cleared before the dialog opens, so cancelling also leaves no save bytes
             // loaded.
             saveFileBytes = null;
+            conFilePath = "";
 
             if (openBox.ShowDialog() == DialogResult.OK)
             {

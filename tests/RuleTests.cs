@@ -114,6 +114,43 @@ public class RuleTests
     }
 
     [Fact]
+    public void SaveAs_LeavesOneBlockPerRow_SoALaterImportExportsItsOwnBlock()
+    {
+        byte[] imported = Ui.Block(1005, true, s => s.HarmoniesTopScore = 4321);
+        Ui.WithSave("band3.dat", Ui.WiiSave(("Ann", new[] { Ui.Block(1001, true) })), (form, dir) =>
+        {
+            Ui.Select(form, 0);
+            Ui.Edit<NumericUpDown>(form, "numericUpDown_PlayCount", c => c.Value = 3);
+            Ui.SaveAs(form, Ui.Type(Path.Combine(dir, "out.dat")), Ui.Press("OK"));
+            File.WriteAllBytes(Path.Combine(dir, "song.rb3score_wii"), imported);
+            Ui.Click(form, "importScoresToolStripMenuItem", Ui.Type(Path.Combine(dir, "song.rb3score_wii")), Ui.Press("OK"));
+            Ui.Select(form, 1);
+            string file = Path.Combine(dir, "back.rb3score_wii");
+            Ui.Answering(() => Ui.Get<Button>(form, "button_Export").PerformClick(), Ui.Type(file), Ui.Press("OK"));
+            Assert.Equal(imported, File.ReadAllBytes(file));
+        });
+    }
+
+    [Fact]
+    public void SaveAs_APlainSaveOpenedAfterAPackage_GoesToTheChosenPathAndLeavesThePackage()
+    {
+        byte[] package = Ui.Package("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(2001, false)));
+        Ui.WithSave("package", package, (form, dir) =>
+        {
+            File.WriteAllBytes(Path.Combine(dir, "ps3.dat"), Ui.XboxPS3Save(true, "Band", Ui.Block(3001, false), Ui.Block(3002, false)));
+            Ui.Open(form, Path.Combine(dir, "ps3.dat"));
+            Ui.Select(form, 0);
+            Ui.Answering(() => Ui.Get<Button>(form, "button_Delete").PerformClick(), Ui.Press("Yes"));
+            Ui.SaveAs(form, Ui.Type(Path.Combine(dir, "out.dat")), Ui.Press("OK"));
+
+            Assert.Equal(package, File.ReadAllBytes(Path.Combine(dir, "package")));
+            Assert.False(File.Exists(Path.Combine(dir, "package_backup")));
+            Ui.Open(form, Path.Combine(dir, "out.dat"));
+            Assert.Equal(new[] { "3002|" }, Ui.Rows(form));
+        });
+    }
+
+    [Fact]
     public void SaveAs_ProKeysEdits_LandInTheProKeysFieldsAndNowhereElse()
     {
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(2001, false)), (form, dir) =>
