@@ -247,7 +247,7 @@ public class JobTests
     public void Job13_DTAOption_ReadsAFreshSongListAndNamesTheRows()
     {
         string songList = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "allsongs.dta");
-        Assert.Equal("False|True|Sample Opener,", BesideProgram.Run(Ui.TempDir(), nameof(SwitchOnDTAAfterStart), songList));
+        Assert.Equal("False|True|1001|Sample Opener,9999|", BesideProgram.Run(Ui.TempDir(), nameof(SwitchOnDTAAfterStart), songList));
     }
 
     /// <summary>
@@ -267,7 +267,7 @@ public class JobTests
             File.WriteAllBytes(Path.Combine(here, "save.dat"), Ui.XboxPS3Save(false, "Band", Ui.Block(1001, false), Ui.Block(9999, false)));
             Ui.Click(form, "useDTAToMatchSongNamesToolStripMenuItem");
             Ui.Open(form, Path.Combine(here, "save.dat"));
-            result += option.Checked + "|" + string.Join(",", Ui.Get<ListView>(form, "listView_entries").Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
+            result += option.Checked + "|" + string.Join(",", Ui.Rows(form));
             form.Dispose();
         });
         return result;

@@ -122,8 +122,9 @@ public class RuleTests
             Ui.Select(form, 0);
             Ui.Edit<NumericUpDown>(form, "numericUpDown_PlayCount", c => c.Value = 3);
             Ui.SaveAs(form, Ui.Type(Path.Combine(dir, "out.dat")), Ui.Press("OK"));
-            File.WriteAllBytes(Path.Combine(dir, "song.rb3score_wii"), imported);
-            Ui.Click(form, "importScoresToolStripMenuItem", Ui.Type(Path.Combine(dir, "song.rb3score_wii")), Ui.Press("OK"));
+            string score = Path.Combine(dir, "song.rb3score_wii");
+            File.WriteAllBytes(score, imported);
+            Ui.Click(form, "importScoresToolStripMenuItem", Ui.Type(score), Ui.Press("OK"));
             Ui.Select(form, 1);
             string file = Path.Combine(dir, "back.rb3score_wii");
             Ui.Answering(() => Ui.Get<Button>(form, "button_Export").PerformClick(), Ui.Type(file), Ui.Press("OK"));
