@@ -232,8 +232,9 @@ namespace RB3SaveScoresViewer
             List<byte[]> ScoresList = new List<byte[]>();
 
             // Records are 474 bytes, the size ScoreToBytes produces for non-Wii consoles. A zero
-            // first word ends the list, so slots after the first empty one are never read.
-            for (int i = 0; i < decrypted.Length; i++)
+            // first word ends the list, so slots after the first empty one are never read. When
+            // every slot is used, the loop stops at the last whole record.
+            for (int i = 0; i < decrypted.Length / 474; i++)
             {
                 if (BitConverter.ToUInt32(decrypted, i * 474) == 0)
                     break;

@@ -542,11 +542,12 @@ namespace RB3SaveScoresViewer
                 return;
             }
             backupFile = Path.GetFileName(pathToFile) + "_backup_" + backupCount + Path.GetExtension(pathToFile);
-            while (!File.Exists(originalDir + "\\" + backupFile))
+            while (File.Exists(originalDir + "\\" + backupFile))
             {
-                File.Copy(pathToFile, originalDir + "\\" + backupFile);
                 backupCount++;
+                backupFile = Path.GetFileName(pathToFile) + "_backup_" + backupCount + Path.GetExtension(pathToFile);
             }
+            File.Copy(pathToFile, originalDir + "\\" + backupFile);
         }
 
         /// <summary>
@@ -605,15 +606,23 @@ namespace RB3SaveScoresViewer
                     {
                         cacheBytes = File.ReadAllBytes(fileDlg.FileName);
                         // A CON container is recognised by its first four bytes being "CON ". The
-                        // song cache is then extracted beside it and read from there.
+                        // song cache is then extracted beside it and read from there; a package
+                        // without one turns the option off again.
                         if (Encoding.UTF8.GetString(cacheBytes, 0, 4) == "CON ")
                         {
-                            LoadCONFile(fileDlg.FileName, "songcache");
+                            if (!LoadCONFile(fileDlg.FileName, "songcache"))
+                            {
+                                MessageBox.Show("Couldn't find a song cache in that CON file.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                useSongCacheToMatchSongNamesToolStripMenuItem.Checked = false;
+                                return;
+                            }
                             cacheBytes = File.ReadAllBytes(Path.GetDirectoryName(fileDlg.FileName) + "\\songcache");
                         }
                         populateListView(ScoresList);
                         MessageBox.Show("Song Cache successfully loaded.", "Song Cache Loaded", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
+                    else
+                        useSongCacheToMatchSongNamesToolStripMenuItem.Checked = false;
                 }
                 else
                     useSongCacheToMatchSongNamesToolStripMenuItem.Checked = false;

@@ -475,11 +475,11 @@ namespace RB3SaveScoresViewer
 
 		/// <summary>
 		/// Maps characters Windows forbids in file names to substitutes, so "AC/DC: Live?" becomes
-		/// "AC+DC- Live ".
+		/// "AC+DC- Live ", and a double quote becomes a single one.
 		/// </summary>
 		public static string sanitizeFileNameString(string input)
 		{
-			return input.Replace('\\', '+').Replace('/', '+').Replace(':', '-').Replace('*', ' ').Replace('?', ' ').Replace('<', '_').Replace('>', '_').Replace('|', '+');
+			return input.Replace('\\', '+').Replace('/', '+').Replace(':', '-').Replace('*', ' ').Replace('?', ' ').Replace('<', '_').Replace('>', '_').Replace('|', '+').Replace('"', '\'');
 		}
 
 		private void importScoresToolStripMenuItem_Click(object sender, EventArgs e)
@@ -517,11 +517,15 @@ namespace RB3SaveScoresViewer
 		private static void DragEventCheckExtension(DragEventArgs e, string[] extensions)
 		{
 			string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+			if (files == null)
+			{
+				return;
+			}
 			bool extensionMatches = false;
 			bool noExtension = false;
 			for (int i = 0; i < extensions.Length; i++)
 			{
-				if (Path.GetExtension(files[0]) != extensions[i])
+				if (Path.GetExtension(files[0]).ToLowerInvariant() != extensions[i])
 				{
 					extensionMatches = false;
 				}
@@ -573,27 +577,26 @@ namespace RB3SaveScoresViewer
 		private void Form1_DragDrop(object sender, DragEventArgs e)
 		{
 			string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-			if (files[0].EndsWith(".dat"))
+			if (files[0].ToLowerInvariant().EndsWith(".dat"))
 			{
 				this.conFilePath = "";
 				this.LoadSaveFileData(files[0]);
 				return;
 			}
-			// An extensionless path is taken as a CON package. Folders are refused; otherwise its
-			// save.dat is extracted beside it and loaded.
+			// An extensionless path is taken as a CON package. Folders, and files whose save.dat
+			// can't be extracted, are refused; otherwise the save.dat extracted beside it is loaded.
 			if (Path.GetExtension(files[0]) == "")
 			{
-				if (Directory.Exists(files[0]))
+				if (Directory.Exists(files[0]) || !this.LoadCONFile(files[0], "save.dat"))
 				{
 					MessageBox.Show("That is not a valid drop here.", "Error: Not a valid CON file", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
-				this.LoadCONFile(files[0], "save.dat");
 				this.conFilePath = files[0];
 				this.LoadSaveFileData(Path.GetDirectoryName(this.conFilePath) + "\\save.dat");
 				return;
 			}
-			else if (this.isLoaded && (files[0].EndsWith(".rb3score_xbox") | files[0].EndsWith(".rb3score_ps3") | files[0].EndsWith(".rb3score_wii")))
+			else if (this.isLoaded && (files[0].ToLowerInvariant().EndsWith(".rb3score_xbox") | files[0].ToLowerInvariant().EndsWith(".rb3score_ps3") | files[0].ToLowerInvariant().EndsWith(".rb3score_wii")))
 			{
 				this.LoadScoreFileData(files);
 			}
@@ -663,6 +666,7 @@ namespace RB3SaveScoresViewer
 			STFSPackage package = new STFSPackage(pathToFile);
 			if (!package.ParseSuccess)
 			{
+				package.CloseIO();
 				return false;
 			}
 			try
@@ -722,12 +726,11 @@ namespace RB3SaveScoresViewer
 					MessageBox.Show("Incorrect length for PS3 save. Only Title Update 5 saves are supported.", "Unsupported Game Version", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
-				// Anything else is accepted only if its first four bytes read "CON ". The
-				// package's save.dat is extracted beside it and loaded by recursion, which must
-				// then match one of the lengths above.
-				if (System.Text.Encoding.UTF8.GetString(this.saveFileBytes, 0, 4) == "CON ")
+				// Anything else is accepted only if its first four bytes read "CON " and the
+				// package's save.dat can be extracted beside it. That file is loaded by recursion,
+				// which must then match one of the lengths above.
+				if (System.Text.Encoding.UTF8.GetString(this.saveFileBytes, 0, 4) == "CON " && this.LoadCONFile(pathToFile, "save.dat"))
 				{
-					this.LoadCONFile(pathToFile, "save.dat");
 					this.conFilePath = pathToFile;
 					this.LoadSaveFileData(Path.GetDirectoryName(this.conFilePath) + "\\save.dat");
 					gameConsole.isXbox = true;

@@ -88,13 +88,12 @@ namespace RB3SaveScoresViewer
             openBox.InitialDirectory = Directory.GetCurrentDirectory();
             openBox.Title = "Open a Rock Band Save File...";
             openBox.Filter = "Rock Band save files (*.dat)|*.dat|All files (*.*)|*.*";
-            // This is cleared before the dialog opens, so cancelling also leaves no save bytes
-            // loaded.
-            saveFileBytes = null;
-            conFilePath = "";
-
             if (openBox.ShowDialog() == DialogResult.OK)
             {
+                // Cleared only once a file is chosen, so cancelling keeps the open save and its
+                // edits.
+                saveFileBytes = null;
+                conFilePath = "";
                 LoadSaveFileData(openBox.FileName);
             }
         }

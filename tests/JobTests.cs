@@ -84,6 +84,10 @@ public class JobTests
             Assert.Equal(package, File.ReadAllBytes(Path.Combine(dir, "package_backup")));
             Ui.Open(form, Path.Combine(dir, "package"));
             Assert.Equal(new[] { "2002|" }, Ui.Rows(form));
+
+            // A package without a save.dat is refused, not read from the save.dat left beside it.
+            File.WriteAllBytes(Path.Combine(dir, "other"), Ui.Package("other.txt", new byte[3]));
+            Assert.Equal("Unexpected Save File", Ui.Open(form, Path.Combine(dir, "other"), Ui.Press("OK")).Last());
         });
     }
 
@@ -150,6 +154,8 @@ public class JobTests
         {
             Ui.Select(form, 1);
             Ui.Edit<NumericUpDown>(form, "v_top_score", c => c.Value = 98765);
+            // Cancelling File > Open keeps the open save.
+            Ui.Click(form, "openToolStripMenuItem", Ui.Press("Cancel"));
             string saved = Path.Combine(dir, "out.dat");
             Assert.Equal(new[] { "Save Complete" }, Ui.SaveAs(form, Ui.Type(saved), Ui.Press("OK")).Skip(1));
 
@@ -307,6 +313,10 @@ public class JobTests
             Assert.Equal(DragDropEffects.All, drop(save));
             Assert.Equal(new[] { "2001|" }, Ui.Rows(form));
             Assert.Equal(DragDropEffects.All, drop(score));
+            Assert.Equal(new[] { "2001|", "2002|" }, Ui.Rows(form));
+            // An extensionless file that is no package is refused; save.dat beside it is not read.
+            File.WriteAllBytes(Path.Combine(dir, "notapackage"), new byte[100]);
+            Assert.Equal(DragDropEffects.All, drop(Path.Combine(dir, "notapackage")));
             Assert.Equal(new[] { "2001|", "2002|" }, Ui.Rows(form));
             form.Dispose();
         });

@@ -297,15 +297,29 @@ public class RuleTests
     }
 
     [Fact]
-    public void SongCacheInsideACONPackage_NamesTheRowsAtOnce()
+    public void SongCacheInsideACONPackage_NamesTheRowsAtOnce_AndTheOptionIsOffWhenNoCacheIsRead()
     {
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(12345678, false)), (form, dir) =>
         {
+            ToolStripMenuItem option = Ui.Get<ToolStripMenuItem>(form, "useSongCacheToMatchSongNamesToolStripMenuItem");
+            // Cancelling the file choice leaves the option off.
+            Ui.Click(form, "useSongCacheToMatchSongNamesToolStripMenuItem", Ui.Press("Yes"), Ui.Press("Cancel"));
+            Assert.False(option.Checked);
+
             string package = Path.Combine(dir, "cachepackage");
             File.WriteAllBytes(package, Ui.Package("songcache", Cache(("cached", 12345678u, false))));
             List<string> captions = Ui.Click(form, "useSongCacheToMatchSongNamesToolStripMenuItem", Ui.Press("Yes"), Ui.Type(package), Ui.Press("OK"));
             Assert.Equal("Song Cache Loaded", captions.Last());
             Assert.Equal(new[] { "12345678|cached" }, Ui.Rows(form));
+
+            // A package without a song cache turns the option off, instead of reading the one
+            // extracted beside it before.
+            string savePackage = Path.Combine(dir, "savepackage");
+            File.WriteAllBytes(savePackage, Ui.Package("save.dat", new byte[3]));
+            Ui.Click(form, "useSongCacheToMatchSongNamesToolStripMenuItem");
+            captions = Ui.Click(form, "useSongCacheToMatchSongNamesToolStripMenuItem", Ui.Press("Yes"), Ui.Type(savePackage), Ui.Press("OK"));
+            Assert.Equal("Error", captions.Last());
+            Assert.False(option.Checked);
         });
     }
 
@@ -332,7 +346,7 @@ public class RuleTests
     [Fact]
     public void SanitizeFileName_ReplacesCharactersWindowsForbids()
     {
-        Assert.Equal("AC+DC- Live+x_y_ +", Form1.sanitizeFileNameString("AC/DC: Live\\x<y>*|"));
+        Assert.Equal("AC+DC- Live+x_y_ +'", Form1.sanitizeFileNameString("AC/DC: Live\\x<y>*|\""));
     }
 
     [Fact]
