@@ -577,7 +577,9 @@ namespace RB3SaveScoresViewer
 		private void Form1_DragDrop(object sender, DragEventArgs e)
 		{
 			string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
-			if (files[0].ToLowerInvariant().EndsWith(".dat"))
+			// Extensions are matched in lower case, so "SAVE.DAT" is taken as well.
+			string lowerCasePath = files[0].ToLowerInvariant();
+			if (lowerCasePath.EndsWith(".dat"))
 			{
 				this.conFilePath = "";
 				this.LoadSaveFileData(files[0]);
@@ -596,7 +598,7 @@ namespace RB3SaveScoresViewer
 				this.LoadSaveFileData(Path.GetDirectoryName(this.conFilePath) + "\\save.dat");
 				return;
 			}
-			else if (this.isLoaded && (files[0].ToLowerInvariant().EndsWith(".rb3score_xbox") | files[0].ToLowerInvariant().EndsWith(".rb3score_ps3") | files[0].ToLowerInvariant().EndsWith(".rb3score_wii")))
+			else if (this.isLoaded && (lowerCasePath.EndsWith(".rb3score_xbox") | lowerCasePath.EndsWith(".rb3score_ps3") | lowerCasePath.EndsWith(".rb3score_wii")))
 			{
 				this.LoadScoreFileData(files);
 			}
