@@ -773,18 +773,18 @@ namespace RB3SaveScoresViewer
 			{
 				string pathToFile = paths[i];
 				byte[] scoreBytes = File.ReadAllBytes(pathToFile);
-				bool littleEndian = false;
-				// Record length decides byte order: 470 bytes is read little-endian and 474
-				// big-endian. Any other length is read as big-endian and is not resized.
+				bool isWiiScore = false;
+				// Record length decides the console: 470 bytes is a Wii record and 474 an Xbox or
+				// PS3 one. Any other length is read as Xbox/PS3 and is not resized.
 				if (scoreBytes.Length == 470)
 				{
-					littleEndian = true;
+					isWiiScore = true;
 				}
 				else if (scoreBytes.Length == 474)
 				{
-					littleEndian = false;
+					isWiiScore = false;
 				}
-				if (littleEndian)
+				if (isWiiScore)
 				{
 					// Xbox and PS3 records are 474 bytes. The 470-byte Wii record is shifted up by
 					// 4 and its own first 4 bytes are copied in front, so bytes 0-3 and 4-7 end up
@@ -796,21 +796,21 @@ namespace RB3SaveScoresViewer
 						Array.Copy(scoreBytes, 0, padded, 0, 4);
 						scoreBytes = new byte[474];
 						Array.Copy(padded, scoreBytes, padded.Length);
-						littleEndian = false;
+						isWiiScore = false;
 					}
 				}
-				else if (!littleEndian && gameConsole.isWii)
+				else if (!isWiiScore && gameConsole.isWii)
 				{
 					byte[] trimmed = new byte[470];
 					Array.Copy(scoreBytes, 4, trimmed, 0, 470);
 					scoreBytes = new byte[470];
 					Array.Copy(trimmed, scoreBytes, trimmed.Length);
-					littleEndian = true;
+					isWiiScore = true;
 				}
 				// Both lists grow together, so an entry's raw bytes and its parsed score keep the
 				// same index.
 				this.originalScoresBytesList.Add(scoreBytes);
-				this.ScoresList.Add(BytesToScore(scoreBytes, littleEndian));
+				this.ScoresList.Add(BytesToScore(scoreBytes, isWiiScore));
 			}
 			this.populateListView(this.ScoresList);
 			this.madeChanges = true;

@@ -345,7 +345,7 @@ namespace RB3SaveScoresViewer
         /// The inverse of DTB_encrypt: the first 4 bytes seed the key and are dropped, so the
         /// result is 4 bytes shorter than the input. The input must be at least 4 bytes long.
         /// </summary>
-        public static byte[] new_DTB_crypt(byte[] input)
+        public static byte[] DTB_decrypt(byte[] input)
         {
             uint key = BitConverter.ToUInt32(input, 0);
             int arrayLength = input.Length - 4;
@@ -656,7 +656,7 @@ namespace RB3SaveScoresViewer
                 "Pro Guitar Trainer Easy Progress", "Pro Guitar Trainer Medium Progress", "Pro Guitar Trainer Hard Progress", "Pro Guitar Trainer Expert Progress",
                 "Pro Bass Trainer Easy Progress", "Pro Bass Trainer Medium Progress", "Pro Bass Trainer Hard Progress", "Pro Bass Trainer Expert Progress",
                 "Pro Keys Trainer Easy Progress", "Pro Keys Trainer Medium Progress", "Pro Keys Trainer Hard Progress", "Pro Keys Trainer Expert Progress" };
-            export.Add(HeaderGenerator(tableHeaders));
+            export.Add(CsvLineGenerator(tableHeaders));
             for (int i = 0; i < ScoresList.Count; i++)
             {
                 Score thisRowScore = ScoresList[i];
@@ -752,7 +752,7 @@ namespace RB3SaveScoresViewer
                 string proKeysTrainerClearHard = GetTrainerBitsAsEmoji(thisRowScore.ProKeysTrainerClearBitsHard);
                 string proKeysTrainerClearExpert = GetTrainerBitsAsEmoji(thisRowScore.ProKeysTrainerClearBitsExpert);
 
-                string[] rows = { index, songID, songName, lighterRating, playCount,
+                string[] row = { index, songID, songName, lighterRating, playCount,
                 drumsEasy, drumsMedium, drumsHard, drumsExpert, drumsScore, drumsDiff,
                 proDrumsEasy, proDrumsMedium, proDrumsHard, proDrumsExpert, proDrumsScore, proDrumsDiff,
                 bassEasy, bassMedium, bassHard, bassExpert, bassScore, bassDiff,
@@ -768,7 +768,7 @@ namespace RB3SaveScoresViewer
                 proBassTrainerClearEasy, proBassTrainerClearMedium, proBassTrainerClearHard, proBassTrainerClearExpert,
                 proKeysTrainerClearEasy, proKeysTrainerClearMedium, proKeysTrainerClearHard, proKeysTrainerClearExpert };
 
-                export.Add(HeaderGenerator(rows));
+                export.Add(CsvLineGenerator(row));
             }
             return export;
         }
@@ -777,14 +777,14 @@ namespace RB3SaveScoresViewer
         /// double quotes in place, which changes the caller's array. Every field is followed by a
         /// comma, including the last one.
         /// </summary>
-        public string HeaderGenerator(string[] headers)
+        public string CsvLineGenerator(string[] fields)
         {
             string lstrow = "";
-            for (int i = 0; i < headers.Length; i++)
+            for (int i = 0; i < fields.Length; i++)
             {
-                if (headers[i].Contains(","))
-                    headers[i] = "\"" + headers[i] + "\"";
-                lstrow += headers[i];
+                if (fields[i].Contains(","))
+                    fields[i] = "\"" + fields[i] + "\"";
+                lstrow += fields[i];
                 lstrow += ",";
             }
             return lstrow;

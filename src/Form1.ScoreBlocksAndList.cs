@@ -215,13 +215,13 @@ namespace RB3SaveScoresViewer
             // Input must reach start + 0x15B33C or Array.Copy throws.
             byte[] scoreBytes = new byte[0x15B33C];
             Array.Copy(input, start, scoreBytes, 0, 0x15B33C);
-            // The key is read from the still-encrypted bytes, before new_DTB_crypt runs.
+            // The key is read from the still-encrypted bytes, before DTB_decrypt runs.
             if (!gameConsole.isWii)
             {
                 lastEncryptionKey = BitConverter.ToUInt32(scoreBytes, 0);
             }
 
-            byte[] decrypted = new_DTB_crypt(scoreBytes);
+            byte[] decrypted = DTB_decrypt(scoreBytes);
             // These 0x84 bytes must be taken before the shift below moves every offset down by
             // four. After the shift they would start at 0x15B2B0 = 1,422,000 = 3000 × 474, right
             // after room for 3000 records.

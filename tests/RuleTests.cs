@@ -39,7 +39,7 @@ public class RuleTests
         {
             Assert.Equal(1004, sealedBytes.Length);
             Assert.NotEqual(plain, sealedBytes.Skip(4));
-            Assert.Equal(plain, Form1.new_DTB_crypt(sealedBytes));
+            Assert.Equal(plain, Form1.DTB_decrypt(sealedBytes));
         }
         Assert.Equal(BitConverter.GetBytes(0xCAFEu), Form1.DTB_encrypt(plain, 0xCAFE).Take(4));
     }
@@ -106,7 +106,7 @@ public class RuleTests
             Assert.Equal(save.Take(start), written.Take(start));
             Assert.Equal(save.Skip(start + length), written.Skip(start + length));
             Assert.Equal(BitConverter.GetBytes(0x1234567), written.Skip(start).Take(4));
-            byte[] section = Form1.new_DTB_crypt(written.Skip(start).Take(length).ToArray());
+            byte[] section = Form1.DTB_decrypt(written.Skip(start).Take(length).ToArray());
             Assert.Equal(1, BitConverter.ToInt32(section, 0));
             Assert.Equal(3002u, BitConverter.ToUInt32(section, 4));
             Assert.All(section.Skip(1422004), b => Assert.Equal(0x5A, b));
@@ -354,7 +354,7 @@ public class RuleTests
     {
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(2001, false)), (form, dir) =>
         {
-            Assert.Equal("a,\"b,c\",", form.HeaderGenerator(new[] { "a", "b,c" }));
+            Assert.Equal("a,\"b,c\",", form.CsvLineGenerator(new[] { "a", "b,c" }));
             List<string> table = form.exportTable();
             Assert.Equal(83, table[0].Split(',').Length - 1);
             Assert.Equal(83, table[1].Split(',').Length - 1);
