@@ -21,7 +21,7 @@ namespace RB3SaveScoresViewer
 
 			if (stars == "No Stars") { stars = ""; } else { stars = stars.Replace('\uE082', '⭐'); }
 			// The space is always inserted, even when stars or percent is empty.
-			return stars + " " + percent; ;
+			return stars + " " + percent;
 		}
 
 		/// <summary>
@@ -89,11 +89,6 @@ namespace RB3SaveScoresViewer
 			if (output.Length < 6)
 			{
 
-				for (; output.Length < 6; output += "•") { }
-			}
-
-			if (output.Length < 6)
-			{
 				for (; output.Length < 6; output += "•") { }
 			}
 			// The swap happens last so that the Length checks above count "$" placeholders.

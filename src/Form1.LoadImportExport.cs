@@ -399,9 +399,9 @@ namespace RB3SaveScoresViewer
 				// afterwards, so the selection stays valid through the loop.
 				for (int i = count; i > 0; i--)
 				{
-					this.ScoresList.RemoveAt((int)selectedIndices[i - 1]);
+					this.ScoresList.RemoveAt(selectedIndices[i - 1]);
 					// The raw byte list must lose the same rows to stay parallel with ScoresList.
-					this.originalScoresBytesList.RemoveAt((int)selectedIndices[i - 1]);
+					this.originalScoresBytesList.RemoveAt(selectedIndices[i - 1]);
 				}
 				this.madeChanges = true;
 				this.populateListView(this.ScoresList);
@@ -609,13 +609,12 @@ namespace RB3SaveScoresViewer
 		{
 			STFSPackage package = new STFSPackage(pathToFile);
 			string filename = Path.GetDirectoryName(pathToFile) + "\\" + fileToLoad;
-			FileEntry file = null;
 			if (!package.ParseSuccess)
 			{
 				package.CloseIO();
 				return false;
 			}
-			file = package.GetFile(fileToLoad);
+			FileEntry file = package.GetFile(fileToLoad);
 			if (file == null)
 			{
 				package.CloseIO();
@@ -636,15 +635,13 @@ namespace RB3SaveScoresViewer
 		/// </summary>
 		private bool SaveDatToCON(string pathToDatFile, string pathToCONFile)
 		{
-			STFSPackage package = null;
-			package = new STFSPackage(pathToCONFile);
-			FileEntry fileEntry = null;
+			STFSPackage package = new STFSPackage(pathToCONFile);
 			if (!package.ParseSuccess)
 			{
 				package.CloseIO();
 				return false;
 			}
-			fileEntry = package.GetFile("save.dat");
+			FileEntry fileEntry = package.GetFile("save.dat");
 			if (fileEntry == null)
 			{
 				package.CloseIO();
@@ -746,7 +743,6 @@ namespace RB3SaveScoresViewer
 			}
 			// Wii scores are read for the current profile only, while the other consoles read from
 			// the whole file.
-			this.originalScoresBytesList = new List<byte[]>();
 			if (gameConsole.isWii)
 			{
 				this.originalScoresBytesList = GetScoresListBytes(this.saveFileBytes, this.curProfile);
@@ -768,10 +764,9 @@ namespace RB3SaveScoresViewer
 
 		private void LoadScoreFileData(string[] pathToFiles)
 		{
-			string[] paths = pathToFiles;
-			for (int i = 0; i < paths.Length; i++)
+			for (int i = 0; i < pathToFiles.Length; i++)
 			{
-				string pathToFile = paths[i];
+				string pathToFile = pathToFiles[i];
 				byte[] scoreBytes = File.ReadAllBytes(pathToFile);
 				bool isWiiScore = false;
 				// Record length decides the console: 470 bytes is a Wii record and 474 an Xbox or
@@ -794,8 +789,7 @@ namespace RB3SaveScoresViewer
 						byte[] padded = new byte[474];
 						Array.Copy(scoreBytes, 0, padded, 4, 470);
 						Array.Copy(scoreBytes, 0, padded, 0, 4);
-						scoreBytes = new byte[474];
-						Array.Copy(padded, scoreBytes, padded.Length);
+						scoreBytes = padded;
 						isWiiScore = false;
 					}
 				}
@@ -803,8 +797,7 @@ namespace RB3SaveScoresViewer
 				{
 					byte[] trimmed = new byte[470];
 					Array.Copy(scoreBytes, 4, trimmed, 0, 470);
-					scoreBytes = new byte[470];
-					Array.Copy(trimmed, scoreBytes, trimmed.Length);
+					scoreBytes = trimmed;
 					isWiiScore = true;
 				}
 				// Both lists grow together, so an entry's raw bytes and its parsed score keep the
@@ -815,7 +808,7 @@ namespace RB3SaveScoresViewer
 			this.populateListView(this.ScoresList);
 			this.madeChanges = true;
 			// The count is of files chosen, and every one of them was appended.
-			MessageBox.Show("Finished importing " + paths.Length.ToString("N0") + " score(s).", "Import Complete", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			MessageBox.Show("Finished importing " + pathToFiles.Length.ToString("N0") + " score(s).", "Import Complete", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 
 		private void viewHelpToolStripMenuItem_Click(object sender, EventArgs e)

@@ -221,7 +221,6 @@ namespace RB3SaveScoresViewer
 
             if (songID.StartsWith("0x"))
             {
-                String temp = songID.Substring(2);
                 songIDUint = UInt32.Parse(songID.Substring(2), System.Globalization.NumberStyles.HexNumber);
             }   
             else
@@ -575,7 +574,6 @@ namespace RB3SaveScoresViewer
                 // allsongs.dta is picked up without restarting.
                 if (File.Exists(Application.StartupPath + "\\allsongs.dta"))
                 {
-                    DTAbytes = null;
                     DTAbytes = File.ReadAllBytes(Application.StartupPath + "\\allsongs.dta");
                     Parser.ReadDTA(DTAbytes);
                 }
@@ -639,7 +637,6 @@ namespace RB3SaveScoresViewer
         /// </summary>
         public List<string> exportTable()  // v3.0
         {
-            int totalItems = this.listView_entries.Items.Count;
             List<string> export = new List<string>();
             string[] tableHeaders = { "#", "Song ID", "Song Name", "Lighter Rating", "Play Count",
                 "Drums Easy", "Drums Medium", "Drums Hard", "Drums Expert", "Drums Top Score", "Drums Top Difficulty",

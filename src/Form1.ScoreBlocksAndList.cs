@@ -328,21 +328,20 @@ namespace RB3SaveScoresViewer
         /// <summary>
         /// The Wii branch reads the name from the input argument for curProfile. Xbox and PS3 read
         /// the band name from saveFileBytes at fixed offsets 0x74 apart, the same gap as between
-        /// the two file sizes in GetScoresListBytes. TrimEnd with an empty array removes trailing
-        /// white space.
+        /// the two file sizes in GetScoresListBytes. TrimEnd removes trailing white space.
         /// </summary>
         public void SetProfileNames(byte[] input)
         {
             if (gameConsole.isWii)
             {
-                string Profile_Name = getProfileName(curProfile, input).TrimEnd(Array.Empty<char>()) + "'s Scores (Profile " + (curProfile + 1).ToString() + ")";
+                string Profile_Name = getProfileName(curProfile, input).TrimEnd() + "'s Scores (Profile " + (curProfile + 1).ToString() + ")";
                 toolStrip_Profile.Text = Profile_Name;
                 toolStripStatusLabel_console.Text = "Wii";
             }
 
             if (gameConsole.isXbox)
             {
-                string Profile_Name = getXboxPS3BandName(saveFileBytes, 0x43A773).TrimEnd(Array.Empty<char>()) + "'s Scores";
+                string Profile_Name = getXboxPS3BandName(saveFileBytes, 0x43A773).TrimEnd() + "'s Scores";
                 toolStrip_Profile.Text = Profile_Name;
                 toolStripStatusLabel_console.Text = "Xbox";
             }
@@ -359,7 +358,7 @@ namespace RB3SaveScoresViewer
                 }
                 else
                 {
-                    Profile_Name = getXboxPS3BandName(saveFileBytes, 0x43A7E7).TrimEnd(Array.Empty<char>()) + "'s Scores";
+                    Profile_Name = getXboxPS3BandName(saveFileBytes, 0x43A7E7).TrimEnd() + "'s Scores";
                     toolStrip_Profile.Text = Profile_Name;
                     toolStripStatusLabel_console.Text = "PS3";
                 }
@@ -375,11 +374,8 @@ namespace RB3SaveScoresViewer
         public static List<string[]> getCacheShortNames(byte[] cacheFileBytes)
         {
             List<string[]> CacheShortNames = new List<string[]>();
-            int magicBytes = BitConverter.ToInt32(cacheFileBytes, 0);
-
             // The first four bytes are compared as ASCII text with "CON ".
-            string Test = Encoding.ASCII.GetString(BitConverter.GetBytes(magicBytes));
-            if (Test == "CON ")
+            if (Encoding.ASCII.GetString(cacheFileBytes, 0, 4) == "CON ")
             {
                 MessageBox.Show("Incorrect format for cache file. This is a CON file. \r\nPlease extract the cache file from the CON file and try again.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return CacheShortNames;
@@ -477,7 +473,7 @@ namespace RB3SaveScoresViewer
                         {
                             // There is no break, so when several DTA entries share an ID the last
                             // one sets the name and short name.
-                            if ((long)songID == Parser.Songs[i].SongId)
+                            if (songID == Parser.Songs[i].SongId)
                             {
                                 row[2] = Parser.Songs[i].Name;
                                 row[1] = songIDString;
@@ -505,11 +501,11 @@ namespace RB3SaveScoresViewer
                         {
                             if (gameConsole.isWii)
                             {
-                                if (row[1].StartsWith("0x")) row[2] = getCacheSongName(cacheBytes, (songIDString));
+                                if (row[1].StartsWith("0x")) row[2] = getCacheSongName(cacheBytes, songIDString);
 
                                 // Only 10-digit decimal IDs beginning with 1 are looked up in the
                                 // Wii cache.
-                                if (row[1].StartsWith("1") && row[1].Length == 10) row[2] = getCacheSongName(cacheBytes, (songIDString));
+                                if (row[1].StartsWith("1") && row[1].Length == 10) row[2] = getCacheSongName(cacheBytes, songIDString);
                             }
                             else if (gameConsole.isXbox)
                             {

@@ -108,8 +108,7 @@ namespace RB3SaveScoresViewer
         {
             byte[] part1 = input.Take(4).ToArray();
             byte[] part2 = input.Skip(8).ToArray(); // SKIP THE FIRST FOUR BYTES AFTER THE SONG ID.
-            byte[] final = part1.Concat(part2).ToArray();
-            return final;
+            return part1.Concat(part2).ToArray();
         }
 
         public class Score
