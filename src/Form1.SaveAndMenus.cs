@@ -447,7 +447,7 @@ namespace RB3SaveScoresViewer
                     Array.Copy(BitConverter.GetBytes(ScoresList.Count), 0, writebackBytes, 0, 4); //inserts song count to beginning 4 bytes
                     // These bytes overwrite the tail after the shift, so this must come after the
                     // shift or the blocks would move them out of place.
-                    Array.Copy(XboxPS3UnknownBytes, 0, writebackBytes, 1422004, 132);
+                    Array.Copy(XboxPS3UnknownBytes, 0, writebackBytes, 1422004, XboxPS3UnknownBytes.Length);
                     // The output carries the 4-byte key in front, so it is 4 bytes longer than its
                     // input (1,422,144). Reusing the key read at load time gives a stream that
                     // starts the same way as the one the game wrote.

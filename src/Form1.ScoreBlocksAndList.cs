@@ -214,7 +214,7 @@ namespace RB3SaveScoresViewer
             
             // Input must reach start + 0x15B33C or Array.Copy throws.
             byte[] scoreBytes = new byte[0x15B33C];
-            Array.Copy(input, start, scoreBytes, 0, 0x15B33C);
+            Array.Copy(input, start, scoreBytes, 0, scoreBytes.Length);
             // The key is read from the still-encrypted bytes, before DTB_decrypt runs.
             if (!gameConsole.isWii)
             {
@@ -225,7 +225,7 @@ namespace RB3SaveScoresViewer
             // These 0x84 bytes must be taken before the shift below moves every offset down by
             // four. After the shift they would start at 0x15B2B0 = 1,422,000 = 3000 × 474, right
             // after room for 3000 records.
-            Array.Copy(decrypted, 0x15B2B4, XboxPS3UnknownBytes, 0, 0x84);
+            Array.Copy(decrypted, 0x15B2B4, XboxPS3UnknownBytes, 0, XboxPS3UnknownBytes.Length);
             // Drops the first four bytes so record 0 starts at offset 0.
             Array.Copy(decrypted, 4, decrypted, 0, decrypted.Length - 4);
             Array.Resize(ref decrypted, decrypted.Length - 4);
