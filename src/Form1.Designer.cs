@@ -2005,7 +2005,7 @@ namespace RB3SaveScoresViewer
 			this.band_top_score.Name = "band_top_score";
 			this.band_top_score.Size = new System.Drawing.Size(82, 20);
 			this.band_top_score.TabIndex = 117;
-			this.band_top_score.Leave += new System.EventHandler(this.band_top_score_Leave_1);
+			this.band_top_score.Leave += new System.EventHandler(this.band_top_score_Leave);
 			// 
 			// band_top_difficulty
 			// 

@@ -228,18 +228,6 @@ namespace RB3SaveScoresViewer
 			this.ScoresList[index].BandPercentExpert = (byte)this.band_x_percent.Value;
 		}
 
-		private void band_top_score_Leave_1(object sender, EventArgs e)
-		{
-			this.madeChanges = true;
-			if (listView_entries.SelectedIndices.Count == 0)
-			{
-				return;
-			}
-			int index = this.listView_entries.SelectedIndices[0];
-			// Casting the decimal control value to int drops any fraction.
-			this.ScoresList[index].BandTopScore = (int)this.band_top_score.Value;
-		}
-
 		private void band_top_difficulty_Leave(object sender, EventArgs e)
 		{
 			this.madeChanges = true;

@@ -486,7 +486,7 @@ namespace RB3SaveScoresViewer
                 if (conFilePath != "")
                 {
                     //backup the con first
-                    backupFile2(conFilePath);
+                    backupFile(conFilePath);
                     SaveDatToCON(Path.GetDirectoryName(conFilePath) + "\\save.dat", fileDlg.FileName);
                     SignCON(fileDlg.FileName);
                 }
@@ -504,7 +504,7 @@ namespace RB3SaveScoresViewer
         /// "save.con_backup_2.con" and so on. The loop body always returns, so at most one copy is
         /// made per call, and nothing is copied when the file does not exist.
         /// </summary>
-        public void backupFile2(string pathToFile)
+        public void backupFile(string pathToFile)
         {
             string originalDir = Path.GetDirectoryName(pathToFile);
             string backupFile = Path.GetFileName(pathToFile) + "_backup" + Path.GetExtension(pathToFile);
@@ -528,25 +528,6 @@ namespace RB3SaveScoresViewer
                     return;
                 }
             }
-        }
-
-        public void backupFile(string pathToFile)
-        {
-            string originalDir = Path.GetDirectoryName(pathToFile);
-            string backupFile = Path.GetFileName(pathToFile) + "_backup" + Path.GetExtension(pathToFile);
-            int backupCount = 1;
-            if (!File.Exists(originalDir + "\\" + backupFile))
-            {
-                File.Copy(pathToFile, originalDir + "\\" + backupFile);
-                return;
-            }
-            backupFile = Path.GetFileName(pathToFile) + "_backup_" + backupCount + Path.GetExtension(pathToFile);
-            while (File.Exists(originalDir + "\\" + backupFile))
-            {
-                backupCount++;
-                backupFile = Path.GetFileName(pathToFile) + "_backup_" + backupCount + Path.GetExtension(pathToFile);
-            }
-            File.Copy(pathToFile, originalDir + "\\" + backupFile);
         }
 
         /// <summary>

@@ -335,8 +335,8 @@ public class RuleTests
         {
             Form1 form = Ui.Start();
             for (int i = 0; i < 3; i++)
-                form.backupFile2(file);
-            form.backupFile2(Path.Combine(dir, "missing.con"));
+                form.backupFile(file);
+            form.backupFile(Path.Combine(dir, "missing.con"));
             form.Dispose();
         });
         Assert.Equal(new[] { "save.con", "save.con_backup.con", "save.con_backup_1.con", "save.con_backup_2.con" },
