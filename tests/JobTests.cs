@@ -14,7 +14,7 @@ public class JobTests
     static string Text(Form1 form, string item) => Ui.Get<ToolStripItem>(form, item).Text;
 
     [Fact]
-    public void Job01_Start_ParsesTheSongListAndEnablesHelpBesideTheProgram()
+    public void Start_ParsesTheSongListAndEnablesHelpBesideTheProgram()
     {
         Assert.Equal("True|True|Sample Opener;Sample Ballad (Acoustic);Sample Closer", BesideProgram.Run(AppDomain.CurrentDomain.BaseDirectory, nameof(StartFromItsFolder)));
     }
@@ -42,7 +42,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job02_OpenSave_ListsTheSongsOfAWiiXboxAndPS3Save()
+    public void OpenSave_ListsTheSongsOfAWiiXboxAndPS3Save()
     {
         string dir = Ui.TempDir();
         File.WriteAllBytes(Path.Combine(dir, "band3.dat"), Ui.WiiSave(("Alice", new[] { Ui.Block(1001, true), Ui.Block(1002, true) })));
@@ -70,7 +70,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job03_OpenCONPackage_LoadsItsSaveAndSavesBackIntoIt()
+    public void OpenCONPackage_LoadsItsSaveAndSavesBackIntoIt()
     {
         byte[] package = Ui.Package("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(2001, false), Ui.Block(2002, false)));
         Ui.WithSave("package", package, (form, dir) =>
@@ -92,7 +92,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job04_SwitchWiiProfile_CyclesThroughTheFourProfiles()
+    public void SwitchWiiProfile_CyclesThroughTheFourProfiles()
     {
         byte[] save = Ui.WiiSave(("Ann", new[] { Ui.Block(1, true) }), ("Bob", new[] { Ui.Block(2, true) }),
             ("Cy", new[] { Ui.Block(3, true) }), ("Di", new[] { Ui.Block(4, true), Ui.Block(5, true) }));
@@ -110,7 +110,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job05_ViewOneSong_FillsTheControlsWithItsValues()
+    public void ViewOneSong_FillsTheControlsWithItsValues()
     {
         byte[] block = Ui.Block(2002, false, s =>
         {
@@ -132,7 +132,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job06_EditOneSong_KeepsTheValueForThatSongAndEnablesSaveAs()
+    public void EditOneSong_KeepsTheValueForThatSongAndEnablesSaveAs()
     {
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(2001, false), Ui.Block(2002, false)), (form, dir) =>
         {
@@ -147,7 +147,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job07_SaveAs_WritesTheCurrentWiiProfileWithTheEdits()
+    public void SaveAs_WritesTheCurrentWiiProfileWithTheEdits()
     {
         byte[] save = Ui.WiiSave(("Ann", new[] { Ui.Block(1, true), Ui.Block(2, true) }), ("Bob", new[] { Ui.Block(3, true) }));
         Ui.WithSave("band3.dat", save, (form, dir) =>
@@ -168,7 +168,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job08_Delete_RemovesRowsFromTheListAndTheNextSave()
+    public void Delete_RemovesRowsFromTheListAndTheNextSave()
     {
         byte[] save = Ui.XboxPS3Save(false, "Band", Ui.Block(4001, false), Ui.Block(4002, false), Ui.Block(4003, false), Ui.Block(4004, false));
         Ui.WithSave("save.dat", save, (form, dir) =>
@@ -187,7 +187,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job09_Export_WritesTheSongsRawBlock()
+    public void Export_WritesTheSongsRawBlock()
     {
         byte[] block = Ui.Block(1002, true, s => s.KeysTopScore = 5555);
         Ui.WithSave("band3.dat", Ui.WiiSave(("Ann", new[] { Ui.Block(1001, true), block })), (form, dir) =>
@@ -200,7 +200,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job10_ExportAllRaw_WritesOneFilePerRowInTheChosenFolder()
+    public void ExportAllRaw_WritesOneFilePerRowInTheChosenFolder()
     {
         byte[] save = Ui.XboxPS3Save(true, "Band", Ui.Block(3001, false), Ui.Block(3002, false, s => s.BandTopScore = 7));
         Ui.WithSave("ps3.dat", save, (form, dir) =>
@@ -217,7 +217,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job11_ExportCSV_WritesAHeaderAndOneRowPerSong()
+    public void ExportCSV_WritesAHeaderAndOneRowPerSong()
     {
         byte[] block = Ui.Block(2001, false, s => { s.PlayCount = 1234; s.LighterRating = 2; s.DrumsStarsEasy = 3; s.DrumsPercentEasy = 95; });
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", block, Ui.Block(2002, false)), (form, dir) =>
@@ -235,7 +235,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job12_Import_AddsScoreFilesConvertedToTheOpenSave()
+    public void Import_AddsScoreFilesConvertedToTheOpenSave()
     {
         byte[] wiiBlock = Ui.Block(1005, true, s => s.HarmoniesTopScore = 4321);
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(2001, false)), (form, dir) =>
@@ -250,7 +250,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job13_DTAOption_ReadsAFreshSongListAndNamesTheRows()
+    public void DTAOption_ReadsAFreshSongListAndNamesTheRows()
     {
         string songList = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "allsongs.dta");
         Assert.Equal("False|True|1001|Sample Opener,9999|", BesideProgram.Run(Ui.TempDir(), nameof(SwitchOnDTAAfterStart), songList));
@@ -280,7 +280,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job14_SongCacheOption_NamesTheRowsFromTheCache()
+    public void SongCacheOption_NamesTheRowsFromTheCache()
     {
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(12345678, false), Ui.Block(23456789, false)), (form, dir) =>
         {
@@ -292,7 +292,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job15_DragAndDrop_OpensASaveThenImportsScoreFiles()
+    public void DragAndDrop_OpensASaveThenImportsScoreFiles()
     {
         string dir = Ui.TempDir();
         string save = Path.Combine(dir, "save.dat"), score = Path.Combine(dir, "song.rb3score_xbox");
@@ -323,7 +323,7 @@ public class JobTests
     }
 
     [Fact]
-    public void Job16_AboutAndQuit_QuitAsksFirstWhenThereAreUnsavedChanges()
+    public void AboutAndQuit_QuitAsksFirstWhenThereAreUnsavedChanges()
     {
         Ui.WithSave("save.dat", Ui.XboxPS3Save(false, "Band", Ui.Block(2001, false)), (form, dir) =>
         {
